@@ -3,7 +3,7 @@ using tk2dRuntime;
 
 tk2dSpriteCollectionData a = new(), b = new();
 Sprite[] sprites = { new("hero", a), new("tree", b), new("coin", a) };
-// collection a changed
+// a changed
 foreach (var s in sprites)
 	if (s.UsesSpriteCollection(a))
 		s.ForceBuild();
